@@ -1,11 +1,8 @@
 public partial class AnimationUV
 {
-    public int uvAnimationTileX;
-    public int uvAnimationTileY;
+    public int uvAnimationTileX, uvAnimationTileY;
     public float framesPerSecond;
-    public bool play;
-    public bool loop;
-    public bool Hidewhenstopplaying;
+    public bool play, loop, Hidewhenstopplaying;
     private float offsettime;
     private int index;
 }

@@ -19,9 +19,9 @@ public partial class AnimationUV : UnityEngine.MonoBehaviour
         this.index = (int)((UnityEngine.Time.time - this.offsettime) * this.framesPerSecond);
         if (this.play)
         {
-            // Wraps the elapsed frame count into the grid, so with the 24x1 default, frame 25
+            // Wraps the elapsed frame count into the grid when looping, so with 24x1 tiles, frame 25
             // shows tile 1; once play is off, this line and the UV writes stop running.
-            this.index = this.index % (this.uvAnimationTileX * this.uvAnimationTileY);
+            this.index = this.loop ? this.index % (this.uvAnimationTileX * this.uvAnimationTileY) : System.Math.Min(this.index, this.uvAnimationTileX * this.uvAnimationTileY - 1);
             UnityEngine.Vector2 size = new UnityEngine.Vector2(1.0F / this.uvAnimationTileX, 1.0F / this.uvAnimationTileY);
             int uIndex = this.index % this.uvAnimationTileX;
             int vIndex = this.index / this.uvAnimationTileX;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members that AnimationUV calls.
+// Stand-in for the Unity engine.
 namespace UnityEngine
 {
     public class MonoBehaviour

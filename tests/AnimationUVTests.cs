@@ -23,7 +23,7 @@ public class AnimationUVTests
         Renderer renderer = new();
         AnimationUV script = new() { component = renderer, Hidewhenstopplaying = true };
         script.Start();
-        Time.time += 2.35F;
+        Time.time += 2.55F;
         script.Update();
         Time.time += 0.65F;
         script.Update();
