@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class AnimationUV : UnityEngine.MonoBehaviour
 {
     public AnimationUV()
